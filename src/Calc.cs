@@ -17,7 +17,7 @@ sealed class _SmallBasicProgram
 	static Primitive mousenewposxl;
 	
 	[STAThread]
-	internal static void _Main()
+	internal static void Main()
 	{
 		Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
 		GraphicsWindow.MouseMove += mousemoved;
