@@ -1,5 +1,4 @@
 using System;
-using System.Resources;
 using Microsoft.SmallBasic.Library;
 
 sealed class _SmallBasicProgram
